@@ -8,3 +8,5 @@ builder.Services.AddSingleton<SiteRpcStandIn>();
 var app = builder.Build();
 app.MapGrpcService<SiteRpcStandIn>();
 app.Run();
+
+public partial class Program { }
