@@ -176,7 +176,7 @@ public class SiteRpcStandIn : SiteRpcService.SiteRpcServiceBase
         {
             Records =
             {
-                RecordsOf(r.TenantId, r.TeamId, r.WebinarIds, r.Type, r.StartAt, r.EndAt).Select(x => new WebinarTrackRecordMsg
+                RecordsOf(Listed(r.TenantId, r.TeamId, r.WebinarIds), r.Type, r.StartAt, r.EndAt).Select(x => new WebinarTrackRecordMsg
                 {
                     Appid = x.Appid, Openid = x.Openid, Type = x.Type, WebinarId = x.WebinarId, At = Timestamp.FromDateTime(x.At),
                 }),
@@ -188,7 +188,7 @@ public class SiteRpcStandIn : SiteRpcService.SiteRpcServiceBase
         {
             Audiences =
             {
-                RecordsOf(Num(r.TenantId), Num(r.TeamId), r.WebinarIds, r.Type, r.StartAt, r.EndAt)
+                RecordsOf(Listed(Num(r.TenantId), Num(r.TeamId), r.WebinarIds), r.Type, r.StartAt, r.EndAt)
                     .Select(x => (x.Appid, x.Openid, x.Type)).Distinct()
                     .Select(a => new WebinarAudienceMsg { Appid = a.Appid, Openid = a.Openid, Type = a.Type }),
             },
@@ -196,13 +196,13 @@ public class SiteRpcStandIn : SiteRpcService.SiteRpcServiceBase
 
     public override Task<WebinarCampaignParticipants> GetWebinarCampaignParticipants(WebinarCampaignParticipantsRequest r, ServerCallContext c)
     {
-        var openIds = RecordsOf(r.TenantId, r.TeamId, r.WebinarIds, null, r.BeginAt, r.EndAt).Select(x => x.Openid).Distinct().ToList();
+        var openIds = RecordsOf(Listed(r.TenantId, r.TeamId, r.WebinarIds), null, r.BeginAt, r.EndAt).Select(x => x.Openid).Distinct().ToList();
         return Done(new WebinarCampaignParticipants { OpenIds = { openIds }, ClientNumber = openIds.Count });
     }
 
     public override Task<WebinarStatistics> GetWebinarStatistics(WebinarStatisticsRequest r, ServerCallContext c)
     {
-        var records = RecordsOf(r.TenantId, r.TeamId, new[] { FindWebinar(r.TenantId, r.TeamId, r.WebinarId).Id }, null, r.BeginAt, r.EndAt).ToList();
+        var records = RecordsOf(new[] { FindWebinar(r.TenantId, r.TeamId, r.WebinarId) }, null, r.BeginAt, r.EndAt).ToList();
         int Number(int type) => records.Where(x => x.Type == type).Select(x => x.Openid).Distinct().Count();
         return Done(new WebinarStatistics
         {
@@ -233,8 +233,7 @@ public class SiteRpcStandIn : SiteRpcService.SiteRpcServiceBase
         {
             Data =
             {
-                EventsOf(WebinarsOf(Num(r.TenantId), Num(r.TeamId)).Where(w => r.WebinarIds.Count == 0 || r.WebinarIds.Contains(w.Id)),
-                        e => e.Openid == r.Openid && In(e.At, r.StartAt, r.EndAt))
+                EventsOf(Listed(Num(r.TenantId), Num(r.TeamId), r.WebinarIds), e => e.Openid == r.Openid && In(e.At, r.StartAt, r.EndAt))
                     .Select(t => new WebinarEventsMsg
                     {
                         RelateId = t.W.Id.ToString(), WebinarId = t.W.Id.ToString(), Provider = t.W.Provider, Type = t.E.Type, Title = t.W.Title,
@@ -426,13 +425,16 @@ public class SiteRpcStandIn : SiteRpcService.SiteRpcServiceBase
 
     IEnumerable<(Webinar W, List<WebinarRecord> Records)> Tracks(WebinarTrackDetailRequest r) =>
         Top(WebinarsOf(r.TenantId, r.TeamId).Where(w => r.Type <= 0 || w.Provider == r.Type)
-            .Select(w => (w, RecordsOf(r.TenantId, r.TeamId, new[] { w.Id }, null, r.BeginAt, r.EndAt).ToList()))
+            .Select(w => (w, RecordsOf(new[] { w }, null, r.BeginAt, r.EndAt).ToList()))
             .OrderByDescending(t => Count(t.Item2, 1)), r.Top);
 
-    IEnumerable<WebinarRecord> RecordsOf(long tenantId, long teamId, ICollection<long> webinarIds, int? type, Timestamp? begin, Timestamp? end)
+    IEnumerable<Webinar> Listed(long tenantId, long teamId, ICollection<long> webinarIds) =>
+        WebinarsOf(tenantId, teamId).Where(w => webinarIds.Count == 0 || webinarIds.Contains(w.Id));
+
+    IEnumerable<WebinarRecord> RecordsOf(IEnumerable<Webinar> webinars, int? type, Timestamp? begin, Timestamp? end)
     {
-        var webinars = WebinarsOf(tenantId, teamId).Select(w => w.Id).Where(id => webinarIds.Count == 0 || webinarIds.Contains(id)).ToHashSet();
-        return data.WebinarRecords.Where(x => webinars.Contains(x.WebinarId) && (type == null || x.Type == type) && In(x.At, begin, end));
+        var ids = webinars.Select(w => w.Id).ToHashSet();
+        return data.WebinarRecords.Where(x => ids.Contains(x.WebinarId) && (type == null || x.Type == type) && In(x.At, begin, end));
     }
 
     IEnumerable<(WebinarEvent E, Webinar W)> EventsOf(IEnumerable<Webinar> webinars, Func<WebinarEvent, bool> match) =>
