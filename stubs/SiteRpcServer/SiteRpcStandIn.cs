@@ -49,11 +49,12 @@ public class SiteRpcStandIn : SiteRpcService.SiteRpcServiceBase
             {
                 from s in SitesOf(r.TenantId, r.TeamId)
                 where r.SiteIds.Count == 0 || r.SiteIds.Contains(s.Id)
+                let visits = VisitsOf(s.Id).ToList()
                 select new GetSiteDetailResponseItem
                 {
                     Name = s.Name, Domain = s.Domain, Title = s.Title, Remark = s.Remark, SiteData = s.SiteData, Path = s.Path,
                     Type = s.Type, Source = s.Source, UAId = s.UaId, Appid = s.Appid, Icon = s.Icon, Url = s.Url, MUrl = s.MUrl,
-                    Id = s.Id, Pv = VisitsOf(s.Id).Count(), Uv = Uv(VisitsOf(s.Id)),
+                    Id = s.Id, Pv = visits.Count, Uv = Uv(visits),
                 },
             },
         });
