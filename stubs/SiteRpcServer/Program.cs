@@ -6,6 +6,7 @@ var builder = WebApplication.CreateBuilder(args);
 builder.Services.AddGrpc();
 builder.Services.AddSingleton<SiteRpcStandIn>();
 var app = builder.Build();
+app.Services.GetRequiredService<SiteRpcStandIn>(); // reads the data file now, at start
 app.MapGrpcService<SiteRpcStandIn>();
 app.Run();
 
